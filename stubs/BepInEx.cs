@@ -14,12 +14,10 @@ namespace BepInEx
     {
         public BepInPlugin(string guid, string name, string version)
         {
-            GUID = guid;
             Name = name;
             Version = version;
         }
 
-        public string GUID { get; }
         public string Name { get; }
         public string Version { get; }
     }
