@@ -10,14 +10,6 @@ using Jotunn.Utils;
 internal class Assets
 {
     /// <summary>
-    /// The constructor does nothing. All state is static, and an instance exposes nothing the
-    /// static fields do not.
-    /// </summary>
-    public Assets()
-    {
-    }
-
-    /// <summary>
     /// Bundle must stay declared above every art field. Static initializers run in textual order,
     /// so any field placed above it would see a null Bundle and throw while the type initializes.
     /// </summary>
